@@ -1,0 +1,50 @@
+using Autodesk.Revit.Attributes;
+using TalriTor.Controls;
+using SolveRia_Common_CS.Addon;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TalriTor.Catalogues.Commands
+{
+	/// <summary>
+	/// Create the menu item for the settings catalogue
+	/// </summary>
+	[Transaction(TransactionMode.Manual)]
+	public class LandanoSettingCatalogue : BaseCatalogue
+	{
+		/// <summary>
+		/// The associated command for the catalogue.
+		/// </summary>
+		public override AddonCommand Command => AddonCommand.Settings;
+
+		/// <summary>
+		/// The name of the RibbonPanelItem in which the PushButton will appear.
+		/// </summary>
+		public override string ButtonName => "btnSetting";
+
+		/// <summary>
+		/// The title of the catalogue displayed on the ribbon button.
+		/// </summary>
+		public override string ButtonTitle => Solveria.LocalizedStrings.STR_MENU_LANDANO_SETTINGS;
+
+		/// <summary>
+		/// The tooltip of the catalogue for the ribbon button.
+		/// </summary>
+		public override string ButtonTooltip => Solveria.LocalizedStrings.STR_MENU_LANDANO_SETTINGS_DESCRIPTION;
+
+		/// <summary>
+		/// The help file of the catalogue.
+		/// </summary>
+		public override string ButtonHelpFile => null;
+
+		/// <summary>
+		/// The icon of the catalogue.
+		/// </summary>
+		public override Bitmap ButtonIcon => Properties.Resources.settings;
+
+		/// <summary>
+		/// Indicates whether the catalogue of the ribbon item has a separator above it when being packed into a RibbonPanel.
+		/// </summary>
+		public override bool HasSeparatorBefore => true;
+	}
+}
