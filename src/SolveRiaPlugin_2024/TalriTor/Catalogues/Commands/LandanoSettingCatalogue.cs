@@ -2,7 +2,6 @@ using Autodesk.Revit.Attributes;
 using TalriTor.Controls;
 using SolveRia_Common_CS.Addon;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace TalriTor.Catalogues.Commands
 {
